@@ -1,0 +1,27 @@
+using System;
+using Verse;
+using RimWorld;
+using UnityEngine;
+namespace DeconstructWoodDeck
+{
+    public class Designator_DeconstructWoodDeck : Designator_Deconstruct
+    {
+        private bool CheckDef(ThingDef wooddeck)
+        {
+            bool flag = wooddeck != null;
+            return flag && wooddeck != null && wooddeck.defName.StartsWith("SC_WoodDeck");
+        }
+        public Designator_DeconstructWoodDeck()
+        {
+            this.defaultLabel = "DeconstructDeckLabel".Translate();
+            this.defaultDesc = "DeconstructDeckDesc".Translate();
+            this.icon = ContentFinder<Texture2D>.Get("UI/Designators/RemoveFloor", true);
+            this.hotKey = null;
+        }
+        public override AcceptanceReport CanDesignateThing(Thing wooddeck)
+        {
+            
+            return base.CanDesignateThing(wooddeck).Accepted && CheckDef(wooddeck.def);
+        }
+    }
+}
