@@ -8,8 +8,7 @@ namespace DeconstructWoodDeck
     {
         private bool CheckDef(ThingDef wooddeck)
         {
-            bool flag = wooddeck != null;
-            return flag && wooddeck != null && wooddeck.defName.StartsWith("SC_WoodDeck");
+            return wooddeck != null && wooddeck.defName.StartsWith("SC_WoodDeck");
         }
         public Designator_DeconstructWoodDeck()
         {
