@@ -6,9 +6,9 @@ namespace DeconstructWoodDeck
 {
     public class Designator_DeconstructWoodDeck : Designator_Deconstruct
     {
-        private bool CheckDef(ThingDef wooddeck)
+        private bool CheckDef(ThingDef def)
         {
-            return wooddeck != null && wooddeck.defName.StartsWith("SC_WoodDeck");
+            return def != null && def.defName.StartsWith("SC_WoodDeck");
         }
         public Designator_DeconstructWoodDeck()
         {
@@ -17,10 +17,10 @@ namespace DeconstructWoodDeck
             this.icon = ContentFinder<Texture2D>.Get("UI/Designators/RemoveFloor", true);
             this.hotKey = null;
         }
-        public override AcceptanceReport CanDesignateThing(Thing wooddeck)
+        public override AcceptanceReport CanDesignateThing(Thing thing)
         {
             
-            return base.CanDesignateThing(wooddeck).Accepted && CheckDef(wooddeck.def);
+            return base.CanDesignateThing(thing).Accepted && CheckDef(thing.def);
         }
     }
 }
